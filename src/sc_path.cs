@@ -38,3 +38,13 @@ public class sc_path : MonoBehaviour {
 	
 	}
 }
+
+[System.Serializable]
+public class ClassPathPoint
+{
+}
+
+[System.Serializable]
+public class ClassTarget
+{
+}

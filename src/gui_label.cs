@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class gui_label : MonoBehaviour {
+
+	public string text;
+}

@@ -58,9 +58,9 @@ public class ExampleScene {
 		var scene = new ExampleScene();
 		scene.window.SendMessage("Start");
 		scene.path.gameObject.SendMessage("Start");
-		scene.unit_0.GetComponent<sc_global_anim>().run = true;
-		Time.deltaTime = 5;
 		var unit = scene.unit_0;
+		unit.GetComponent<sc_global_anim>().run = true;
+		Time.deltaTime = 5;
 		for (int frame = 0; frame < 3; frame++) {
 			if (frame == 1) scene.language.language = 1;
 			if (frame == 2) scene.defend.gameObject.SendMessage("OnMouseDown");

@@ -55,8 +55,8 @@ public class sc_global_anim : MonoBehaviour {
 	/// <summary>
 	/// Hide(true) shows the renderer and resumes animation; Hide(false) hides and pauses it.
 	/// </summary>
-	public void Hide(bool _hide) {
-		mesh_renderer.enabled = _hide;
-        hide = !_hide;
+	public void Hide(bool _show) {
+		mesh_renderer.enabled = _show;
+        hide = !_show;
 	}
 }

@@ -4,8 +4,8 @@ public class sc_global_move : MonoBehaviour {
 
 	public Transform target;
 
-	public void Hide(bool _hide, Transform _target) {
-		GetComponent<sc_global_anim>().Hide(_hide);
+	public void Hide(bool _show, Transform _target) {
+		GetComponent<sc_global_anim>().Hide(_show);
 		target = _target;
 	}
 
